@@ -1,0 +1,7 @@
+namespace Chaos.Geometry.Abstractions;
+
+public interface IPoint
+{
+    int X { get; }
+    int Y { get; }
+}

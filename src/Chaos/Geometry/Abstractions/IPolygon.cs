@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace Chaos.Geometry.Abstractions;
+
+public interface IPolygon : IEnumerable<IPoint>, IEquatable<IPolygon>
+{
+    IReadOnlyList<IPoint> Vertices { get; }
+}
