@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json;
 using Chaos.Geometry.Abstractions;
 using Xunit;
@@ -31,6 +32,7 @@ public class PolygonTests
         Assert.True(polygon.Equals(rotation));
         Assert.True(polygon.Equals((object)rotation));
         Assert.Equal(polygon.GetHashCode(), rotation.GetHashCode());
+        Assert.True(new Polygon().Equals(new Polygon()));
     }
 
     [Fact]
@@ -53,6 +55,7 @@ public class PolygonTests
 
         Assert.Equal("[\"(1, 2)\",\"(3, 4)\"]", json);
         Assert.Equal(polygon, JsonSerializer.Deserialize<Polygon>(json));
+        Assert.Equal(new Point(-1, -2), JsonSerializer.Deserialize<Polygon>("[\"(-1, -2)\"]").Single());
     }
 
     [Theory]

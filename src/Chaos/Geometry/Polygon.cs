@@ -72,7 +72,7 @@ public sealed class Polygon : IPolygon
                     return true;
             }
 
-        return false;
+        return thisVertices.Length == 0;
     }
 
     public override bool Equals(object obj) =>
