@@ -24,6 +24,7 @@ public class ByteSizeRegexTests
         Assert.Equal("town", match.Groups[1].Value);
         Assert.Equal("3", match.Groups[2].Value);
         Assert.Equal("4", match.Groups[3].Value);
+        Assert.Equal("-3", ByteSizeRegex.LabeledCoordinateRegex().Match("town: (-3, 4)").Groups[2].Value);
     }
 
     [Fact]
